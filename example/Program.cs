@@ -10,7 +10,8 @@ namespace GeneXus.Programs {
       public static int Main( String[] args )
       {
          String verb = ( args.Length > 0 ) ? args[0] : "";
-         int argc = ( verb == "defaults" ) ? 1 : ( ( verb == "get" ) || ( verb == "delete" ) ) ? 5 : ( "insert update upsert check".Contains(verb) && ( verb != "" ) ) ? 9 : -1;
+         int v = Array.IndexOf(new String[] {"defaults", "get", "delete", "insert", "update", "upsert", "check"}, verb);
+         int argc = ( v < 0 ) ? -1 : new int[] {1, 5, 5, 9, 9, 9, 9}[v];
          if ( args.Length != argc )
          {
             Console.Error.WriteLine("usage: example.exe defaults | get|delete tbCountry grupoId empresa sucursal | insert|update|upsert|check tbCountry grupoId empresa sucursal empresaNombre sucursalNombre codigo agenteSucursal");
