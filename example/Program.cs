@@ -3,7 +3,6 @@ using System;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Programs;
 namespace GeneXus.Programs {
    public class example
    {
