@@ -131,13 +131,14 @@ namespace GeneXus.Utils {
          foreach ( XElement child in element.Elements() )
          {
             PropertyInfo p = obj.GetType().GetProperty("gxTpr_" + child.Name.LocalName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-            if ( ( p != null ) && ( p.GetValue(obj) is IList ) )
+            IList list = ( p == null ) ? null : p.GetValue(obj) as IList;
+            if ( list != null )
             {
                foreach ( XElement itemElement in child.Elements() )
                {
                   Object item = Activator.CreateInstance(p.PropertyType.GetGenericArguments()[0], context);
                   ReadXml(item, itemElement);
-                  ((IList)p.GetValue(obj)).Add(item);
+                  list.Add(item);
                }
             }
             else if ( p != null )
