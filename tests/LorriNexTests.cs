@@ -170,6 +170,9 @@ namespace GeneXus.Programs.Tests {
          SdtVELRANEX_Homologacion sdt = Loaded(Context( )) ;
          Assert.False(sdt.Success());
          Assert.Equal("PrimaryKeyNotFound", Ids(sdt));
+         Insert( ) ;
+         ((lorrinex)sdt.getTransaction()).Load();
+         Assert.Equal("", Ids(sdt));
       }
 
       [Fact]

@@ -962,9 +962,9 @@ namespace GeneXus.Programs {
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars110( bcVELRANEX_Homologacion, 0) ;
          ScanKeyStart1E110( ) ;
          if ( RcdFound110 == 0 )
