@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
                         int AV1116VELRANEX_Empresa ,
                         int AV1117VELRANEX_Sucursal )
       {
-         getTransaction().LoadKey(new Object[] {(String)AV1tbCountry,(String)AV2VELRANEXGrupoID,(int)AV1116VELRANEX_Empresa,(int)AV1117VELRANEX_Sucursal});
+         getTransaction().LoadKey(new Object[] {AV1tbCountry,AV2VELRANEXGrupoID,AV1116VELRANEX_Empresa,AV1117VELRANEX_Sucursal});
       }
 
       public String gxTpr_Tbcountry
